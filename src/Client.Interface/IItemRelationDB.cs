@@ -1,0 +1,40 @@
+using System;
+using System.Collections.Generic;
+using System.ServiceModel;
+
+using PELDEBEX.ServerCluster.Relation;
+using PELDEBEX.ServerCluster.Object;
+
+namespace PELDEBEX.ServerCluster.Client
+{
+    [ServiceContractAttribute]
+    public interface IItemRelationDB
+    {
+        [OperationContractAttribute]
+        IList<ItemRelation> ListAll(ItemType itemType, Guid itemId);
+
+        [OperationContractAttribute]
+        IList<ItemRelation> ListAll(Guid userId, ItemType itemType, Guid itemId);
+
+        [OperationContractAttribute]
+        IList<ItemRelation> ListAllShared(Guid userId, ItemType itemType, Guid itemId);
+
+        [OperationContractAttribute]
+        Boolean Contains(EntityType entityType, Guid entityId, ItemType itemType, Guid itemId, ItemDirection direction);
+
+        [OperationContractAttribute]
+        void Insert(ItemRelation relation);
+
+        [OperationContractAttribute]
+        void Move(ItemRelation newRelation, PELDEBEX.ServerCluster.Object.Entity origEntity);
+
+        [OperationContractAttribute]
+        void Delete(EntityType leftType, Guid leftId, ItemType rightType, Guid rightId);
+
+        [OperationContractAttribute]
+        void Delete(EntityType entityType, Guid entityId);
+
+        [OperationContractAttribute]
+        void Delete(IList<ItemRelation> relations);
+    }
+}

@@ -1,0 +1,20 @@
+using System;
+using System.Collections.Generic;
+using System.ServiceModel;
+using PELDEBEX.ServerCluster.Outlook.SyncHeader;
+
+namespace PELDEBEX.ServerCluster.Client
+{
+    [ServiceContractAttribute]
+    public interface IOutlookContactOutlookExclusionDB : IObjectDB<OutlookContactOutlookExclusion>
+    {
+        [OperationContractAttribute]
+        IList<OutlookContactOutlookExclusion> LoadAll(Guid ownerId);
+
+        [OperationContractAttribute]
+        int Count(Guid ownerId);
+
+        [OperationContractAttribute]
+        void Delete(Guid id);
+    }
+}

@@ -1,0 +1,14 @@
+using System.Collections.Generic;
+using PELDEBEX.ServerCluster.Permission;
+using PELDEBEX.ServerCluster.Object;
+
+namespace PELDEBEX.ServerCluster.Client
+{
+    using PELDEBEX.Utils.Common.Interface;
+    
+    public interface IUserGroupDB : IObjectDB<UserGroup>
+    {
+        IList<UserGroup> LoadAll();
+        void Delete(System.Guid id);
+    }
+}

@@ -1,0 +1,10 @@
+using PELDEBEX.ServerCluster.Module;
+
+namespace PELDEBEX.ServerCluster.Client {
+  /// <summary>
+  /// Interface for AudioVisualServer
+  /// </summary>
+  public interface IAudioVisualServerDB {
+    AudioVisualConfiguration GetAudioVisualConfiguration();
+  }
+}

@@ -1,0 +1,13 @@
+using System;
+using PELDEBEX.ServerCluster.Module;
+using PELDEBEX.Utils.Common;
+
+namespace PELDEBEX.ServerCluster.Client
+{
+    public interface ICustomReport1DB
+    {
+        AsyncRequestProgress GetProgress(Guid requestId);
+        Guid BeginCreateReport();
+        CustomReport EndCreateReport(Guid requestId);
+    }
+}
