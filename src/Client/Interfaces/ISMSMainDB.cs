@@ -5,7 +5,6 @@ using PELDEBEX.ServerCluster.Object;
 
 namespace PELDEBEX.ServerCluster.Client
 {
-    using PELDEBEX.Utils.Common.Interface;
     using PELDEBEX.ServerCluster.Property;
 
     public interface ISMSMainDB : IEntityDB<SMSMain, SMSMainListView>, IObjectDB<SMSMain>

@@ -7,7 +7,6 @@ using PELDEBEX.ServerCluster.Module;
 using PELDEBEX.ServerCluster.Object;
 using PELDEBEX.ServerCluster.Server;
 using PELDEBEX.Utils.Common;
-using PELDEBEX.Utils.Common.Interface;
 
 namespace PELDEBEX.ServerCluster.Client
 {

@@ -4,7 +4,6 @@ using PELDEBEX.ServerCluster.Object;
 
 namespace PELDEBEX.ServerCluster.Client
 {
-    using PELDEBEX.Utils.Common.Interface;
 
     public interface ITaskDB : IEntityDB<Task, TaskListView>, IObjectDB<Task>
     {

@@ -5,7 +5,6 @@ using PELDEBEX.ServerCluster.Object;
 
 namespace PELDEBEX.ServerCluster.Client
 {
-    using PELDEBEX.Utils.Common.Interface;
 
     public interface IUserDB
     {
