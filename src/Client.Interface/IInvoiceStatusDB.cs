@@ -25,7 +25,7 @@ namespace PELDEBEX.ServerCluster.Client
         [OperationContractAttribute]
         void Delete(InvoiceStatus invoiceStatus);
 
-        [OperationContractAttribute]
+        [OperationContractAttribute(Name = "DeleteById")]
         void Delete(Guid id);
     }
 }

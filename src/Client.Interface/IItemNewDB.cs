@@ -22,7 +22,7 @@ namespace PELDEBEX.ServerCluster.Client
         [OperationContractAttribute]
         IList<ItemNew> LoadAll(Guid userId, ItemType itemType, DateTime timestamp, bool isRemoved);
 
-        [OperationContractAttribute]
+        [OperationContractAttribute(Name = "LoadAllByItemId")]
         IList<ItemNew> LoadAll(Guid userId, Guid itemId, ItemType itemType);
     }
 }

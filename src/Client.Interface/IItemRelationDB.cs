@@ -13,7 +13,7 @@ namespace PELDEBEX.ServerCluster.Client
         [OperationContractAttribute]
         IList<ItemRelation> ListAll(ItemType itemType, Guid itemId);
 
-        [OperationContractAttribute]
+        [OperationContractAttribute(Name = "ListAllByUserId")]
         IList<ItemRelation> ListAll(Guid userId, ItemType itemType, Guid itemId);
 
         [OperationContractAttribute]
@@ -31,10 +31,10 @@ namespace PELDEBEX.ServerCluster.Client
         [OperationContractAttribute]
         void Delete(EntityType leftType, Guid leftId, ItemType rightType, Guid rightId);
 
-        [OperationContractAttribute]
+        [OperationContractAttribute(Name = "DeleteByEntity")]
         void Delete(EntityType entityType, Guid entityId);
 
-        [OperationContractAttribute]
+        [OperationContractAttribute(Name = "DeleteRelations")]
         void Delete(IList<ItemRelation> relations);
     }
 }

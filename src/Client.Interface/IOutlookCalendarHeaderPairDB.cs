@@ -14,7 +14,7 @@ namespace PELDEBEX.ServerCluster.Client
         [OperationContractAttribute]
         int Count(Guid ownerId);
 
-        [OperationContractAttribute]
+        [OperationContractAttribute(Name = "UpdateList")]
         IList<OutlookCalendarHeaderPair> Update(IList<OutlookCalendarHeaderPair> addList, IList<OutlookCalendarHeaderPair> updateList, IList<Guid> deleteList);
 
         [OperationContractAttribute]

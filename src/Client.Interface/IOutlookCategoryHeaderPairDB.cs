@@ -14,7 +14,7 @@ namespace PELDEBEX.ServerCluster.Client
         [OperationContractAttribute]
         int Count(Guid ownerId);
 
-        [OperationContractAttribute]
+        [OperationContractAttribute(Name = "UpdateList")]
         IList<OutlookCategoryHeaderPair> Update(IList<OutlookCategoryHeaderPair> addList, IList<OutlookCategoryHeaderPair> updateList, IList<Guid> deleteList);
 
         [OperationContractAttribute]

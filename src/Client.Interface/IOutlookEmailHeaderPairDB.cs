@@ -16,7 +16,7 @@ namespace PELDEBEX.ServerCluster.Client
         [OperationContractAttribute]
         int Count(Guid ownerId);
 
-        [OperationContractAttribute]
+        [OperationContractAttribute(Name = "UpdateList")]
         IList<OutlookEmailHeaderPair> Update(IList<OutlookEmailHeaderPair> addList, IList<OutlookEmailHeaderPair> updateList, IList<Guid> deleteList);
 
         [OperationContractAttribute]

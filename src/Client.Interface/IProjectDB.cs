@@ -25,7 +25,7 @@ namespace PELDEBEX.ServerCluster.Client
 		[OperationContractAttribute]
 		IList<ProjectShort> LoadAllProjectsByUserId(Guid userId);
 
-		[OperationContractAttribute]
+		[OperationContractAttribute(Name = "LoadAllProjectsByUserIdShowCompleted")]
 		IList<ProjectShort> LoadAllProjectsByUserId(Guid userId, Boolean showCompleted);
 
         [OperationContractAttribute]

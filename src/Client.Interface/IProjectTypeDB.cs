@@ -22,7 +22,7 @@ namespace PELDEBEX.ServerCluster.Client
         [OperationContractAttribute]
         IList<ProjectType> LoadAll();
 
-        [OperationContractAttribute]
+        [OperationContractAttribute(Name = "UpdateBag")]
         UpdateBag<ProjectType> Update(UpdateBag<ProjectType> projectTypes);
 
         [OperationContractAttribute]
