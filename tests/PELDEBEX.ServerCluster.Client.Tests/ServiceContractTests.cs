@@ -4,7 +4,6 @@ using System.Linq;
 using System.ServiceModel;
 using System.ServiceModel.Description;
 
-using PELDEBEX.ServerCluster.Client;
 using Xunit;
 
 namespace PELDEBEX.ServerCluster.Client.Tests
