@@ -25,7 +25,7 @@ namespace DelegateProxies
 			foreach (FieldInfo fieldInfo in type.GetFields())
 			{
 				MethodInfo methodInfo = (MethodInfo)DelegateProxyInitializer.manifestModule.ResolveMethod(fieldInfo.MetadataToken + 100663296);
-				fieldInfo.SetValue(null, Delegate.CreateDelegate(type, methodInfo));
+				fieldInfo.SetValue(null, Delegate.CreateDelegate(fieldInfo.FieldType, methodInfo));
 			}
 		}
 
