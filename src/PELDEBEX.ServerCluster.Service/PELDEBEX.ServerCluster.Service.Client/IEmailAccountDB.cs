@@ -10,7 +10,7 @@ namespace PELDEBEX.ServerCluster.Client
     EmailAccount FindByEmailAddress(string emailAddress);
     IList<ImapMailFolder> LoadAllImapMailFolders(EmailAccount emailAccount);
       
-    TestResult TestIncoming(EmailAccount emailAccount, ImapFolder emailIMAPImapFolder);
+    TestResult TestIncoming(EmailAccount emailAccount, ImapFolder imapFolder);
     TestResult TestOutgoing(EmailAccount emailAccount);
   }
 }

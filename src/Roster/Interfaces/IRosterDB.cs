@@ -77,7 +77,7 @@ namespace PELDEBEX.ServerCluster.Client
 
         ListResponse<RosterListView> LoadAll(PageSortFilter pageSortFilter);
 
-        Roster Get(Guid id, bool loadcandidatePostAddresses);
+        Roster Get(Guid id, bool loadCandidatePostAddresses);
 
         RosterListView Update(RosterListView rosterListView);
 
