@@ -15,8 +15,7 @@ namespace DelegateProxies
 		static DelegateProxyInitializer()
 		{
 			zEPlv5k5f1iFHZ0F5n.VFRyxPoZy71XRC5oZf.F1bZQ0XzCu2nY();
-			Module manifestModule = typeof(DelegateProxyInitializer).Assembly.ManifestModule;
-			DelegateProxyInitializer.manifestModule = manifestModule;
+			DelegateProxyInitializer.manifestModule = typeof(DelegateProxyInitializer).Assembly.ManifestModule;
 		}
 
 		internal static void InitializeDelegates(int typemdt)
